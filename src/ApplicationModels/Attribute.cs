@@ -1,0 +1,8 @@
+namespace Core.Models.ApplicationModels
+{
+    public partial class Attribute
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+    }
+}
